@@ -17,7 +17,7 @@ namespace Soomla.Traceback.Integrations {
 		/// Creates the single instance on first access; because the constructor is private, this
 		/// getter is the only way to obtain one.
 		/// </summary>
-		private static FuseTracebackIntegration Instance {
+		public static FuseTracebackIntegration Instance {
 			get {
 				if(instance == null) {
 					instance = new FuseTracebackIntegration();
